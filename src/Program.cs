@@ -19,10 +19,10 @@ internal static class Program
       // Without a GuidAttribute on the assembly, the launcher receives an empty identifier.
       object[] customAttributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof (GuidAttribute), false);
       // The App must be created and run inside this callback, which the launcher invokes.
-      Launcher.Launch(customAttributes.Length != 0 ? ((GuidAttribute) customAttributes[0]).Value : string.Empty, "Minimize to System Tray Demo 1", (Action) (() => {
+      Launcher.Launch(customAttributes.Length != 0 ? ((GuidAttribute) customAttributes[0]).Value : string.Empty, "Minimize to System Tray Demo 1", () => {
         _app = new App();
         _app.Run();
-      }));
+      });
    }
     private static App _app;
 }
