@@ -11,7 +11,7 @@ namespace MinimizeToSystemTrayDemo1 {
             InitializeComponent();
             // The tray helper is created with the window and not kept in a field here; both null
             // arguments are passed as they stand.
-            MinimizeToSystemTray msti = new MinimizeToSystemTray(this, null, null);
+            new MinimizeToSystemTray(this, null, null);
         }
     }
 }
